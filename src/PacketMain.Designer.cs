@@ -76,7 +76,6 @@ namespace Packet
             txtJSON.Name = "txtJSON";
             txtJSON.Size = new System.Drawing.Size(1200, 220);
             txtJSON.TabIndex = 3;
-            txtJSON.Text = "{}";
             // 
             // lblJSON
             // 

@@ -38,12 +38,15 @@ public class PacketTests
         public readonly string Url;
         public readonly Task<(byte[] Body, string? ContentType)> Request;
 
-        public Receiver(int status = 200)
+        public Receiver(int status = 200, int port = 0)
         {
-            var free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            var port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
+            if (port == 0)
+            {
+                var free = new TcpListener(IPAddress.Loopback, 0);
+                free.Start();
+                port = ((IPEndPoint)free.LocalEndpoint).Port;
+                free.Stop();
+            }
             Url = $"http://127.0.0.1:{port}/packet";
             listener.Prefixes.Add($"http://127.0.0.1:{port}/");
             listener.Start();
@@ -105,5 +108,20 @@ public class PacketTests
         RunPacket(NewHome(), "/URL=" + receiver.Url, "/Jsonfile=" + file, "/Start=True", "/Stop=True");
 
         Assert.Equal("{\"from\":\"file\"}", Encoding.UTF8.GetString(receiver.Received().Body));
+    }
+
+    [Fact]
+    public void SecondRunSendsTheRememberedUrlAndJson()
+    {
+        using var first = new Receiver();
+        var home = NewHome();
+        RunPacket(home, "/URL=" + first.Url, "/Json={\"keep\":2}", "/Start=True", "/Stop=True");
+        first.Received();
+        first.Dispose();
+
+        using var second = new Receiver(port: new Uri(first.Url).Port);
+        RunPacket(home, "/Start=True", "/Stop=True");
+
+        Assert.Equal("{\"keep\":2}", Encoding.UTF8.GetString(second.Received().Body));
     }
 }
