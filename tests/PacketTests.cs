@@ -36,7 +36,7 @@ public class PacketTests
     {
         private readonly HttpListener listener = new();
         public readonly string Url;
-        public readonly Task<(byte[] Body, string? ContentType)> Request;
+        private readonly Task<(byte[] Body, string? ContentType)> request;
 
         public Receiver(int status = 200, int port = 0)
         {
@@ -50,7 +50,7 @@ public class PacketTests
             Url = $"http://127.0.0.1:{port}/packet";
             listener.Prefixes.Add($"http://127.0.0.1:{port}/");
             listener.Start();
-            Request = Receive(status);
+            request = Receive(status);
         }
 
         private async Task<(byte[], string?)> Receive(int status)
@@ -65,8 +65,8 @@ public class PacketTests
 
         public (byte[] Body, string? ContentType) Received()
         {
-            Assert.True(Request.Wait(10000), "the receiver got no request");
-            return Request.Result;
+            Assert.True(request.Wait(10000), "the receiver got no request");
+            return request.Result;
         }
 
         public void Dispose() => listener.Close();
@@ -102,10 +102,11 @@ public class PacketTests
     public void JsonfileSendsTheFileText()
     {
         using var receiver = new Receiver();
-        var file = Path.Combine(NewHome(), "packet.json");
+        var home = NewHome();
+        var file = Path.Combine(home, "packet.json");
         File.WriteAllText(file, "{\"from\":\"file\"}");
 
-        RunPacket(NewHome(), "/URL=" + receiver.Url, "/Jsonfile=" + file, "/Start=True", "/Stop=True");
+        RunPacket(home, "/URL=" + receiver.Url, "/Jsonfile=" + file, "/Start=True", "/Stop=True");
 
         Assert.Equal("{\"from\":\"file\"}", Encoding.UTF8.GetString(receiver.Received().Body));
     }
