@@ -37,7 +37,7 @@ namespace Packet
                 mHttp.ContentLength = myPacket.Length;
                 // The timeout is 30000 ms, which is 30 seconds.
                 mHttp.Timeout = 30000;
-                var requestStream = mHttp.GetRequestStream();
+                using var requestStream = mHttp.GetRequestStream();
                 requestStream.Write(myPacket, 0, myPacket.Length);
                 requestStream.Close();
 
@@ -45,14 +45,16 @@ namespace Packet
                 // "Fail" rather than "Success".
                 httpResult = mHttp.GetResponse();
                 var responseStream = httpResult.GetResponseStream();
-                var responseStreamReader = new System.IO.StreamReader(responseStream);
+                using var responseStreamReader = new System.IO.StreamReader(responseStream);
                 var responseString = responseStreamReader.ReadToEnd();
+                httpResult.Close();
 
                 lblStatus.Text = "Success";
             }
             catch (Exception ex)
             {
                 lblStatus.Text = "Fail: " + ex.Message;
+                (ex as WebException)?.Response?.Close();
             }
             btnStart.Text = "Send Packet";
             btnStart.Enabled = true;
