@@ -3,7 +3,7 @@ namespace Packet
     [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class PacketMain : System.Windows.Forms.Form
     {
-        public string cTWebURL;
+        public string cURL;
         public bool cStart;
         public bool cStop;
         public string cJSON;
@@ -156,7 +156,7 @@ namespace Packet
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value_TextChanged = new System.EventHandler(txtTouchURL_TextChanged);
+                System.EventHandler value_TextChanged = new System.EventHandler(txtURL_TextChanged);
                 if (_txtURL != null)
                 {
                     _txtURL.TextChanged -= value_TextChanged;

@@ -91,8 +91,8 @@ namespace Packet
                 {
                     // Remove strips the prefix by its length, here 5 for "/url=". The match
                     // ignores case, but the value keeps its own case.
-                    cTWebURL = arg.Remove(0, 5);
-                    txtURL.Text = cTWebURL;
+                    cURL = arg.Remove(0, 5);
+                    txtURL.Text = cURL;
                 }
                 else if (arg.ToLower().StartsWith("/json="))
                 {
@@ -127,7 +127,7 @@ namespace Packet
             }
         }
 
-        private void txtTouchURL_TextChanged(object sender, EventArgs e)
+        private void txtURL_TextChanged(object sender, EventArgs e)
         {
             My.MySettings.Default.URL = txtURL.Text;
             My.MySettings.Default.Save();
