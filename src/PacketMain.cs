@@ -15,7 +15,6 @@ namespace Packet
             InitializeComponent();
         }
 
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]
         private void btnStart_Click(object sender, EventArgs e)
         {
             lblStatus.Text = "";
@@ -46,7 +45,7 @@ namespace Packet
                 httpResult = mHttp.GetResponse();
                 var responseStream = httpResult.GetResponseStream();
                 using var responseStreamReader = new System.IO.StreamReader(responseStream);
-                var responseString = responseStreamReader.ReadToEnd();
+                responseStreamReader.ReadToEnd();
                 httpResult.Close();
 
                 lblStatus.Text = "Success";
@@ -67,7 +66,6 @@ namespace Packet
             }
         }
 
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]
         private void PacketMain_Load(object sender, EventArgs e)
         {
             // Setting these boxes fires their TextChanged handlers, which save settings at once. A
